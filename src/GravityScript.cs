@@ -15,7 +15,7 @@ bool bGravity = true;
 		Ini.Load();
 		
 		// Reads the key "Gravity Key" in section "Gravity", with a default if it is missing
-		Keys temp2 = Ini.GetValueKey("Gravity Key", "Gravity", Keys.LButton | Keys.RButton | Keys.ShiftKey | Keys.Space | Keys.Control);
+		Keys temp2 = Ini.GetValueKey("Gravity Key", "Gravity", Keys.Control | Keys.D3);
 		BindKey(temp2, Gravity);
 	}
 

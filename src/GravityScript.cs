@@ -15,8 +15,8 @@ bool bGravity = true;
 		Ini.Load();
 		
 		// Reads the key "Gravity Key" in section "Gravity", with a default if it is missing
-		Keys temp2 = Ini.GetValueKey("Gravity Key", "Gravity", Keys.Control | Keys.D3);
-		BindKey(temp2, Gravity);
+		GravityKEY = Ini.GetValueKey("Gravity Key", "Gravity", Keys.Control | Keys.D3);
+		BindKey(GravityKEY, Gravity);
 	}
 
 void Gravity()

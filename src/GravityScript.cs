@@ -11,7 +11,7 @@ public class GravityScript : Script {
 bool bGravity = true;
 	public GravityScript() {
 	
-	Ini = SettingsFile.Open(Game.InstallFolder + @"\scripts" + @"\lilmcnessy"+  ".ini");
+	Ini = SettingsFile.Open(Game.InstallFolder + @"\scripts\lilmcnessy.ini");
 		Ini.Load();
 		
 		// Reads the key "Gravity Key" in section "Gravity", with a default if it is missing
